@@ -13,7 +13,7 @@ namespace FreeTimer
 
         static string Run(string args)
         {
-            var info = new ProcessStartInfo("mono", exe + " " + args) { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true };
+            var info = new ProcessStartInfo("mono", "\"" + exe + "\" " + args) { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true };
             Process process = Process.Start(info);
             process.StandardInput.Close();
             string output = process.StandardOutput.ReadToEnd();
