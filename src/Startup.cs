@@ -9,29 +9,35 @@ namespace FreeTimer
         {
             // The value name "Free Clock" must match in all three methods; present means the app
             // starts with Windows.
-            RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", true);
-            if (key.GetValue("Free Clock") == null)
+            using (RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", true))
             {
-                return false;
+                if (key.GetValue("Free Clock") == null)
+                {
+                    return false;
+                }
+                else
+                    return true;
             }
-            else
-                return true;
         }
 
         public static void AddStartup()
         {
-            RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", true);
-            // Stores the running executable's path, so moving the program leaves the entry
-            // pointing at the old location.
-            key.SetValue("Free Clock", Assembly.GetEntryAssembly().Location);
+            using (RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", true))
+            {
+                // Stores the running executable's path, so moving the program leaves the entry
+                // pointing at the old location.
+                key.SetValue("Free Clock", Assembly.GetEntryAssembly().Location);
+            }
         }
 
         public static void RemoveStartup()
         {
-            RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", true);
-            // DeleteValue throws when the value is absent, so call this only after CheckStartup
-            // returns true.
-            key.DeleteValue("Free Clock");
+            using (RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", true))
+            {
+                // DeleteValue throws when the value is absent, so call this only after CheckStartup
+                // returns true.
+                key.DeleteValue("Free Clock");
+            }
         }
     }
 }
